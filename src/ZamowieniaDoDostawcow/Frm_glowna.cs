@@ -1,18 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DevExpress.Data;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraLayout.Utils;
-using DevExpress.XtraLayout;
 using DevExpress.XtraNavBar;
 using elmeTia;
 
