@@ -142,6 +142,15 @@ public class ZapotrzebowanieTesty
             Assert.StartsWith("A;Śruba;0", rWiersze[1]);
             Assert.EndsWith(";3.0000", rWiersze[1]);
             Assert.Contains(rPlik, Okna.Komunikaty.Single());
+
+            Form rPodglad = null;
+            Okna.Obsluz(() => Cl_Wspolna.Eksport(Okna.Kontrolka<DevExpress.XtraGrid.GridControl>(rPanel, "grdZapotrzebowanie"), true), f =>
+            {
+                rPodglad = f;
+                f.Close();
+            });
+            Assert.IsType<PrintPreviewDialog>(rPodglad);
+            Assert.Empty(Okna.Komunikaty);
         }
     }
 
