@@ -263,10 +263,6 @@ namespace DevExpress.XtraBars
     {
         private bool zbudowany;
 
-        public BarManager()
-        {
-        }
-
         public BarManager(IContainer kontener)
         {
             kontener.Add(this);

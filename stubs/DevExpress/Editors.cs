@@ -210,11 +210,9 @@ namespace DevExpress.XtraEditors.Controls
     {
         public RadioGroupItem(object vrpWartosc, string vrpOpis)
         {
-            Value = vrpWartosc;
             Description = vrpOpis;
         }
 
-        public object Value { get; }
         public string Description { get; }
     }
 
