@@ -23,11 +23,11 @@ namespace ZamowieniaDoDostawcow.SubiektDataSetTableAdapters
         public object ParametrPobierz(string Nazwa)
         {
             using (MySqlCommand rPolecenie = Polecenie("SELECT zzs_zdd_Parametr(@Nazwa)", CommandType.Text))
+            using (rPolecenie.Connection)
             {
                 rPolecenie.Parameters.AddWithValue("@Nazwa", Nazwa);
                 rPolecenie.Connection.Open();
                 object rWartosc = rPolecenie.ExecuteScalar();
-                rPolecenie.Connection.Close();
                 return rWartosc == DBNull.Value ? null : rWartosc;
             }
         }
@@ -35,13 +35,12 @@ namespace ZamowieniaDoDostawcow.SubiektDataSetTableAdapters
         public int zzs_zdd_ParametrZapisz(string Nazwa, string Wartosc)
         {
             using (MySqlCommand rPolecenie = Polecenie("zzs_zdd_ParametrZapisz", CommandType.StoredProcedure))
+            using (rPolecenie.Connection)
             {
                 rPolecenie.Parameters.AddWithValue("vrpNazwa", Nazwa);
                 rPolecenie.Parameters.AddWithValue("vrpWartosc", Wartosc);
                 rPolecenie.Connection.Open();
-                int rWynik = rPolecenie.ExecuteNonQuery();
-                rPolecenie.Connection.Close();
-                return rWynik;
+                return rPolecenie.ExecuteNonQuery();
             }
         }
     }

@@ -121,7 +121,7 @@ public class ZapotrzebowanieTesty
             rBaza.Wykonaj("INSERT INTO Towary (Id, Symbol, Nazwa, StanMinimalny) VALUES (1, 'A', 'Śruba', 3); CALL zzs_zdd_ParametrZapisz('UwzgledniajMin', 'True'); CALL zzs_zdd_ParametrZapisz('PowiekszOMin', 'True');");
             UC_Zamowienie rPanel;
             Frm_Glowna rGlowna = Okna.Glowna(out rPanel);
-            DataGridView rGrid = Okna.Kontrolka<DataGridView>(rPanel, "grdZapotrzebowanie");
+            DevExpress.XtraGrid.GridControl rGrid = Okna.Kontrolka<DevExpress.XtraGrid.GridControl>(rPanel, "grdZapotrzebowanie");
             rGrid.Columns["Dostawca"].Visible = false;
             string rPlik = Path.Combine(Path.GetTempPath(), rBaza.Nazwa + ".csv");
             BarButtonItem tbbEksport = Okna.Pole<BarButtonItem>(rGlowna, "tbbEksport");
@@ -144,7 +144,7 @@ public class ZapotrzebowanieTesty
             Assert.Contains(rPlik, Okna.Komunikaty.Single());
 
             Form rPodglad = null;
-            Okna.Obsluz(() => Cl_Wspolna.Eksport(Okna.Kontrolka<DevExpress.XtraGrid.GridControl>(rPanel, "grdZapotrzebowanie"), true), f =>
+            Okna.Obsluz(() => Cl_Wspolna.Eksport(rGrid, true), f =>
             {
                 rPodglad = f;
                 f.Close();
