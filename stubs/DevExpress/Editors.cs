@@ -230,7 +230,6 @@ namespace DevExpress.XtraEditors.Controls
             foreach (RadioGroupItem rElement in vrpElementy)
             {
                 RadioButton rPrzycisk = new RadioButton { Text = rElement.Description, AutoSize = true, Location = new Point(4, 4 + 24 * wlasciciel.Przyciski.Count) };
-                rPrzycisk.Checked = wlasciciel.Przyciski.Count == 0;
                 wlasciciel.Przyciski.Add(rPrzycisk);
                 wlasciciel.Controls.Add(rPrzycisk);
             }
