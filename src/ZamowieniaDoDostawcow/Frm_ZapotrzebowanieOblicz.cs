@@ -83,8 +83,8 @@ namespace ZamowieniaDoDostawcow
                 queriesTableAdapter1.zzs_zdd_ParametrZapisz("ZamawiajWJednZak", this.frbitZamawijWJednostceZakupu.Checked.ToString());
                 queriesTableAdapter1.zzs_zdd_ParametrZapisz("UwzgledniajMin", this.frbitUwzgledniajStanMin.Checked.ToString());
                 // Exactly one of the two min-stock flags is saved true, or both false when minimum
-                // stock is off, so Load never sees both set.
-                if (this.frintStanMin.Enabled)
+                // stock is off or no mode is picked, so Load never sees both set.
+                if (this.frintStanMin.Enabled && this.frintStanMin.SelectedIndex != -1)
                 {
                     if (this.frintStanMin.SelectedIndex == 0)
                     {
@@ -102,13 +102,12 @@ namespace ZamowieniaDoDostawcow
                     queriesTableAdapter1.zzs_zdd_ParametrZapisz("UzupelnijDOMin", "False");
                     queriesTableAdapter1.zzs_zdd_ParametrZapisz("PowiekszOMin", "False");
                 }
+                DialogResult = DialogResult.OK;
             }
             catch (Exception Exc)
             {
                 elmeTia.Cl_Wspolna.Blad(Exc.Message);
             }
-            // Set even after a failed save, so the caller still gets OK.
-            DialogResult = DialogResult.OK;
         }
 
         private void frbitUwzgledniajStanMin_CheckedChanged(object sender, EventArgs e)
