@@ -129,8 +129,10 @@ namespace elmeTia
 
         public static void WybierzPodmiot(bool vrpStart, bool vrpRestartProgramu, InsertSystem vrpSystem)
         {
-            Frm_Start2 frStart = new Frm_Start2(vrsPliki, vrsPlikConfig, vrpStart, vrsCiagPolaczenia, vrpRestartProgramu, vrpSystem);
-            frStart.ShowDialog();
+            using (Frm_Start2 frStart = new Frm_Start2(vrsPliki, vrsPlikConfig, vrpStart, vrsCiagPolaczenia, vrpRestartProgramu, vrpSystem))
+            {
+                frStart.ShowDialog();
+            }
         }
 
         public static void WczytajPodmiotLicencje()
