@@ -56,8 +56,8 @@ namespace ZamowieniaDoDostawcow
                 {
                     stlZalogowany.Caption = Cl_Wspolna.vrsUzytkownikNazwa;
 
-                    Frm_Splash frm_Ssplash = new Frm_Splash(true, "Licencja dla:\n" + frmLicencja.NazwaFirmy + "\nNIP: " + frmLicencja.NIP);
-                    frm_Ssplash.ShowDialog();
+                    Frm_Splash frmSplash = new Frm_Splash(true, "Licencja dla:\n" + frmLicencja.NazwaFirmy + "\nNIP: " + frmLicencja.NIP);
+                    frmSplash.ShowDialog();
 
                     this.WindowState = FormWindowState.Maximized;
 
@@ -109,7 +109,7 @@ namespace ZamowieniaDoDostawcow
         /// </summary>
         private int PanelDodajObiekt(UC_Obiekt kontrolka, Boolean pamietajHistorie)
         {
-            UC_Obiekt vrpObiekt, vrpObiektAktywny, vrpObiektGracza;
+            UC_Obiekt vrpObiekt, vrpObiektAktywny;
 
             if (pamietajHistorie)
             {
@@ -154,9 +154,9 @@ namespace ZamowieniaDoDostawcow
 
                     if (frmPanel.Controls.Count > 0)
                     {
-                        vrpObiektGracza = (UC_Obiekt)frmPanel.Controls[0];
+                        vrpObiektAktywny = (UC_Obiekt)frmPanel.Controls[0];
 
-                        vrgListaObiektow.Add(vrpObiektGracza);
+                        vrgListaObiektow.Add(vrpObiektAktywny);
                     }
 
                     // The outgoing panel's bars are unmerged before Clear, while it is still
